@@ -1038,7 +1038,8 @@ namespace CADRasterRibbon
                 RegistryKey regKeyApp = wfparentKey.OpenSubKey("Applications", true);
 
                 // The simple assembly name is used as the subkey name. Register and Unregister
-                // must derive it the same way to find each other's entry.
+                // must derive it the same way to find each other's entry. Names are compared
+                // ignoring case, as the registry does; Mono's registry lists them lowercased.
                 string strAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
                 string[] appNames = regKeyApp.GetSubKeyNames();
                 // If a subkey with this assembly's simple name already exists, the method returns
@@ -1047,7 +1048,7 @@ namespace CADRasterRibbon
                 foreach (string appName in appNames)
                 {
                     //if name already in registry, then exit
-                    if (appName.Equals(strAssemblyName))
+                    if (appName.Equals(strAssemblyName, StringComparison.OrdinalIgnoreCase))
                     {
                         regKeyApp.Close();
                         return;
@@ -1088,7 +1089,7 @@ namespace CADRasterRibbon
                 foreach (string appName in appNames)
                 {
                     //if name is in registry, then remove it
-                    if (appName.Equals(strAssemblyName))
+                    if (appName.Equals(strAssemblyName, StringComparison.OrdinalIgnoreCase))
                     {
                         // DeleteSubKeyTree also removes any nested keys under the entry, not just
                         // its values.

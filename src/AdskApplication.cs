@@ -261,9 +261,7 @@ namespace CADRasterRibbon
             RibbonButton RDWG2TCDButton = new RibbonButton();
             setButton(RDWG2TCDButton, Properties.RibbonRes.RDWG2TCDCOMMAND);
             RDWG2TCDButton.ShowText = false;
-            // No description text is passed, so this button's Text stays null. It is icon-only
-            // either way.
-            describeButton(RDWG2TCDButton, null, RibbonItemSize.Standard, Orientation.Horizontal);
+            describeButton(RDWG2TCDButton, Properties.RibbonRes.RDWG2TCDDESCRIPTION, RibbonItemSize.Standard, Orientation.Horizontal);
 
             RibbonButton RImportButton = new RibbonButton();
             setButton(RImportButton, Properties.RibbonRes.RIMPORTCOMMAND);
@@ -748,10 +746,8 @@ namespace CADRasterRibbon
             RREditRowPanel4.IsTopJustified = true;
 
             RibbonRowPanel RREditRowPanel5 = new RibbonRowPanel();
-            // Insert is added to the fourth row panel, the same one that holds Create. The fifth
-            // row panel is added to the panel source below with no items.
-            RREditRowPanel4.Items.Add(RInsertButton);
-            RREditRowPanel4.IsTopJustified = true;
+            RREditRowPanel5.Items.Add(RInsertButton);
+            RREditRowPanel5.IsTopJustified = true;
 
             RibbonRowPanel RREditRowPanel6 = new RibbonRowPanel();
             RREditRowPanel6.Items.Add(RUndoButton);

@@ -1,4 +1,6 @@
 using System.IO;
+using Autodesk.AutoCAD.Ribbon;
+using Autodesk.Windows;
 using AutoCADHost;
 using CADRasterRibbon;
 using Xunit;
@@ -22,6 +24,16 @@ namespace CADRasterRibbon.Tests
         public static void Type(params string[] commands)
         {
             Host.RunCommandLine(new StringReader(string.Join("\n", commands) + "\n"));
+        }
+
+        /// <summary>
+        /// The ribbon that the commands work on, with no tabs.
+        /// </summary>
+        public static RibbonControl EmptyRibbon()
+        {
+            RibbonControl ribbon = RibbonServices.RibbonPaletteSet.RibbonControl;
+            ribbon.Tabs.Clear();
+            return ribbon;
         }
     }
 }

@@ -1027,12 +1027,11 @@ namespace CADRasterRibbon
             // the current Windows user and this product profile.
             using (RegistryKey wfparentKey = Registry.CurrentUser.OpenSubKey(
                 HostApplicationServices.Current.UserRegistryProductRootKey))
+            // Opened writable because a subkey is created below it. If the user's product root
+            // or Applications key is missing, the call returns null and the next member access
+            // throws.
+            using (RegistryKey regKeyApp = wfparentKey.OpenSubKey("Applications", true))
             {
-                // Opened writable because a subkey is created below it. If the user's product root
-                // or Applications key is missing, the call returns null and the next member access
-                // throws.
-                RegistryKey regKeyApp = wfparentKey.OpenSubKey("Applications", true);
-
                 // The simple assembly name is used as the subkey name. Register and Unregister
                 // must derive it the same way to find each other's entry. Names are compared
                 // ignoring case, as the registry does; Mono's registry lists them lowercased.
@@ -1067,6 +1066,7 @@ namespace CADRasterRibbon
                 regKeyThisApp.SetValue("LOADCTRLS", 14, RegistryValueKind.DWord);
                 regKeyThisApp.SetValue("LOADER", sAssemblyFullName, RegistryValueKind.String);
                 regKeyThisApp.SetValue("MANAGED", 1, RegistryValueKind.DWord);
+                regKeyThisApp.Close();
                 regKeyApp.Close();
             }
 
@@ -1077,9 +1077,8 @@ namespace CADRasterRibbon
         {
             using (RegistryKey wfparentKey = Registry.CurrentUser.OpenSubKey(
                 HostApplicationServices.Current.UserRegistryProductRootKey))
+            using (RegistryKey regKeyApp = wfparentKey.OpenSubKey("Applications", true))
             {
-                RegistryKey regKeyApp = wfparentKey.OpenSubKey("Applications", true);
-
                 string strAssemblyName = Assembly.GetExecutingAssembly().GetName().Name;
                 string[] appNames = regKeyApp.GetSubKeyNames();
                 foreach (string appName in appNames)

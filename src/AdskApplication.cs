@@ -115,6 +115,8 @@ namespace CADRasterRibbon
         [CommandMethod("CADRasterRibbon")]
         public void CADRasterRibbon()
         {
+            // A tab left by an earlier run is removed first, so the ribbon holds a single copy.
+            CADRasterRibbonClose();
             RibbonControl ribbon = RibbonServices.RibbonPaletteSet.RibbonControl;
             RibbonTab ribTab = new RibbonTab();
             ribTab.Title = "CADRaster";

@@ -113,7 +113,7 @@ namespace CADRasterRibbon.Tests
             }
 
             // Under Mono the building stops at WPF, so no handler detaches: the host's own load
-            // left one too, and each adds a tab.
+            // left one too, and each builds the tab anew.
             ComponentManager.OnItemInitialized(new RibbonItemEventArgs());
             Assert.Contains(ribbon.Tabs, tab => tab.Id == TabId);
         }

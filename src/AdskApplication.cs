@@ -1053,20 +1053,20 @@ namespace CADRasterRibbon
                 }
 
                 //Add this assembly to the list of autoloading apps
-                string sAssemblyFullName = Assembly.GetExecutingAssembly().Location;
-                string sAssemblyVersion =
+                string sAssemblyPath = Assembly.GetExecutingAssembly().Location;
+                string sAssemblyDisplayName =
                     Assembly.GetExecutingAssembly().GetName().FullName;
                 //Now lets add our autoload stuff
                 RegistryKey regKeyThisApp = regKeyApp.CreateSubKey(strAssemblyName);
                 // DESCRIPTION holds the full assembly display name, including its version string,
                 // not a human description.
-                regKeyThisApp.SetValue("DESCRIPTION", sAssemblyVersion, RegistryValueKind.String);
+                regKeyThisApp.SetValue("DESCRIPTION", sAssemblyDisplayName, RegistryValueKind.String);
                 // These four values are the entry the host reads at startup to load this assembly
                 // automatically. LOADER must be the full path from Location, so moving the DLL
                 // after registering breaks autoload until it is unregistered and registered again.
                 // MANAGED marks it as a .NET assembly.
                 regKeyThisApp.SetValue("LOADCTRLS", 14, RegistryValueKind.DWord);
-                regKeyThisApp.SetValue("LOADER", sAssemblyFullName, RegistryValueKind.String);
+                regKeyThisApp.SetValue("LOADER", sAssemblyPath, RegistryValueKind.String);
                 regKeyThisApp.SetValue("MANAGED", 1, RegistryValueKind.DWord);
                 regKeyThisApp.Close();
                 regKeyApp.Close();
